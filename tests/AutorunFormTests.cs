@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -60,6 +62,68 @@ namespace autorun.Tests
                 Click(Get<PictureBox>(form, "flagGB"));
                 AssertButtons(form, "Install", "Release notes", "Community", "Donate");
             }
+        }
+
+        [Fact]
+        public void InstallButtonAsksAndRunsTheRestartCommandOnlyOnYes()
+        {
+            var log = Path.Combine(_directory, "shutdown.log");
+            WriteScript(Path.Combine(_directory, "ShutDown"), "echo \"$@\" >> '" + log + "'");
+            var path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", _directory + ":" + path);
+            try
+            {
+                using (var form = new autorunForm())
+                {
+                    form.Show();
+                    Click(Get<PictureBox>(form, "flagFR"));
+                    Assert.Equal("Installer", Answer(form, DialogResult.No));
+                    Assert.False(File.Exists(log));
+                    Click(Get<PictureBox>(form, "flagGB"));
+                    Assert.Equal("Install", Answer(form, DialogResult.Yes));
+                    Assert.True(WaitFor(log));
+                    Assert.Equal("-r -t 0", File.ReadAllText(log).Trim());
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        /// <summary>Clicks Install, answers the box that it shows and returns the box's caption.</summary>
+        private static string Answer(Form form, DialogResult answer)
+        {
+            string caption = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    if (box == null)
+                        return;
+                    timer.Stop();
+                    caption = box.Text;
+                    box.DialogResult = answer;
+                };
+                timer.Start();
+                Get<Button>(form, "install_button").PerformClick();
+            }
+            return caption;
+        }
+
+        private static void WriteScript(string path, string command)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, "#!/bin/sh\n" + command + "\n");
+            Process.Start("chmod", "+x '" + path + "'").WaitForExit();
+        }
+
+        private static bool WaitFor(string file)
+        {
+            for (int i = 0; i < 100 && !File.Exists(file); i++)
+                Thread.Sleep(100);
+            return File.Exists(file);
         }
 
         private static void AssertButtons(Form form, string install, string notes, string community, string donate)
