@@ -91,6 +91,64 @@ namespace autorun.Tests
             }
         }
 
+        [Fact]
+        public void DiscLabelSetsProductArchitectureAndInstallButton()
+        {
+            AssertDisc("Galvatix-9-a1-L-E-i", "CDFS", "Galvatix 9 Live", "32-bit", "Restart");
+            AssertDisc("Galvatix-9-x", "CDFS", "Galvatix 9 Installer", "64-bit", "Install");
+            AssertDisc("Galvatix", "CDFS", "Galvatix ? Installer", "x86", "Install");
+            AssertDisc("Galvatix-9-x", "ext4", "Galvatix Linux", "x86", "Install");
+            AssertDisc("Other-9-x", "CDFS", "Galvatix Linux", "x86", "Install");
+        }
+
+        [Fact]
+        public void WebButtonsAndSiteLinkOpenTheirPages()
+        {
+            using (var form = ShowWithDisc("Galvatix-9-x", "CDFS"))
+            {
+                AssertOpens("https://wiki.galvatix.org/en/Galvatix_9_Release_Notes", Get<Button>(form, "notes_button"));
+                Click(Get<PictureBox>(form, "flagFR"));
+                AssertOpens("https://galvatix.org/fr/contribute", Get<Button>(form, "community_button"));
+                AssertOpens("https://galvatix.org/fr/donate", Get<Button>(form, "donate_button"));
+                AssertOpens("https://galvatix.org/fr", Get<LinkLabel>(form, "MDVlink"));
+                Click(Get<PictureBox>(form, "flagCN"));
+                AssertOpens("https://galvatix.org/zh-cn/contribute", Get<Button>(form, "community_button"));
+                AssertOpens("https://galvatix.org/zh-cn/donate", Get<Button>(form, "donate_button"));
+                AssertOpens("https://galvatix.org/zh-cn", Get<LinkLabel>(form, "MDVlink"));
+            }
+        }
+
+        private void AssertDisc(string label, string format, string product, string arch, string install)
+        {
+            using (var form = ShowWithDisc(label, format))
+            {
+                Assert.Equal(product, Get<Label>(form, "product_label").Text);
+                Assert.Equal(arch, Get<Label>(form, "arch_label").Text);
+                Assert.Equal(install, Get<Button>(form, "install_button").Text);
+            }
+        }
+
+        /// <summary>Shows the form with one disc, made as Mono makes a drive: ready while a directory of its label exists here.</summary>
+        private static autorunForm ShowWithDisc(string label, string format)
+        {
+            Directory.CreateDirectory(label);
+            var disc = (DriveInfo)Activator.CreateInstance(typeof(DriveInfo), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { label, format }, null);
+            var form = new autorunForm();
+            typeof(autorunForm).GetField("allDrives", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new[] { disc });
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Mono runs a URL as a path relative to the current directory: a script there shows which URL was opened.</summary>
+        private void AssertOpens(string url, Control control)
+        {
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(_directory, Guid.NewGuid().ToString("N"))).FullName;
+            var opened = Path.GetFullPath("opened");
+            WriteScript(Path.GetFullPath(url.Replace("//", "/")), "touch '" + opened + "'");
+            Click(control);
+            Assert.True(WaitFor(opened), url);
+        }
+
         /// <summary>Clicks Install, answers the box that it shows and returns the box's caption.</summary>
         private static string Answer(Form form, DialogResult answer)
         {
