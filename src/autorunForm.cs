@@ -107,7 +107,7 @@ namespace autorun
         {
             // Only the language part of the UI culture name is used, so "pt-BR" becomes "pt".
             // Chinese maps to "zh-cn".
-            string lang = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split(new char[] { '-' })[0].ToString();
+            string lang = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split(new char[] { '-' })[0];
             switch (lang)
             {
                 case "pt":
@@ -127,7 +127,7 @@ namespace autorun
 
         private void community_button_Click(object sender, EventArgs e)
         {
-            string lang = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split(new char[] { '-' })[0].ToString();
+            string lang = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split(new char[] { '-' })[0];
             switch (lang)
             {
                 case "zh":
@@ -139,7 +139,7 @@ namespace autorun
 
         private void donate_button_Click(object sender, EventArgs e)
         {
-            string lang = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split(new char[] { '-' })[0].ToString();
+            string lang = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split(new char[] { '-' })[0];
             switch (lang)
             {
                 case "zh":
